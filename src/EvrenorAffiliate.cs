@@ -1,0 +1,8 @@
+namespace OC.Define.Domain
+{
+    public enum EvrenorAffiliate
+    {
+        Armavir,
+        Dmitrovka,
+    }
+}

@@ -1,0 +1,7 @@
+namespace Common.Define.Domain.Misc
+{
+    public enum KnownCompany
+    {
+        Evrenor,
+    }
+}

@@ -1,0 +1,4 @@
+namespace OC.Define.Domain
+{
+    public record OzonWarehouseInfo(long Id, EvrenorAffiliate Affiliate);
+}
